@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+using mshtml;
+using System.Windows.Forms;
+using ca.mimic.apputilities;
+using System.Runtime.CompilerServices;
+
+namespace BelneLio.TextControl
+{
+    partial class Editor
+        : UserControl, SearchableBrowser
+    {
+        /// <summary>
+        /// Parameterless callback type that timer ticks invoke on the editor.
+        /// </summary>
+        public delegate void TickDelegate();
+    }
+}
+#pragma warning restore 1591
