@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using mshtml;
 using System.Windows.Forms;
-using ca.mimic.apputilities;
 using System.Runtime.CompilerServices;
 
 namespace BelneLio.TextControl
