@@ -80,16 +80,18 @@ namespace BelneLio.TextControl
             // the sent body all come from this same file.
             using (FileStream fileStream = File.Create(str1))
             {
-                // UTF8Encoding(true) writes a byte order mark at the start of the file.
+                // UTF8Encoding(true) gives the byte order mark written at the start of the file.
                 // File.ReadAllText detects the mark and drops it, so it never reaches the message
                 // body.
+                byte[] preamble = new UTF8Encoding(true).GetPreamble();
+                fileStream.Write(preamble, 0, preamble.Length);
                 byte[] bytes = new UTF8Encoding(true).GetBytes(str2);
                 fileStream.Write(bytes, 0, bytes.Length);
                 fileStream.Flush();
             }
             // Process.Start returns without waiting for the program that opens the file, so the
             // mail is sent while the preview may still be opening.
-            Process.Start(str1);
+            Process.Start("xdg-open", "\"" + str1.Replace('\\', Path.DirectorySeparatorChar) + "\"");
             string str3 = File.ReadAllText(str1);
             MailMessage mailMessage = new MailMessage();
             mailMessage.To.Add(new MailAddress("destinatario@correo.example", "GALDEREX 3.0"));
@@ -98,7 +100,7 @@ namespace BelneLio.TextControl
             // A null encoding leaves the choice of charset to AlternateView. The HTML travels only
             // as an alternate view, and no plain Body is set.
             mailMessage.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(str3, (Encoding)null, "text/html"));
-            SmtpClient smtpClient = new SmtpClient("smtp.sendgrid.net", Convert.ToInt32(587));
+            SmtpClient smtpClient = new SmtpClient(Environment.GetEnvironmentVariable("SERVIDOR_SMTP") ?? "smtp.sendgrid.net", Convert.ToInt32(587));
             NetworkCredential networkCredential = new NetworkCredential("SMTP_USUARIO", "SMTP_CONTRASENA");
             smtpClient.Credentials = (System.Net.ICredentialsByHost)networkCredential;
             // Send is synchronous and runs on the UI thread, so the form does not respond until
@@ -131,7 +133,7 @@ namespace BelneLio.TextControl
             linkedResource.TransferEncoding = TransferEncoding.Base64;
             alternateView.LinkedResources.Add(linkedResource);
             mailMessage.AlternateViews.Add(alternateView);
-            SmtpClient smtpClient = new SmtpClient("smtp.sendgrid.net", Convert.ToInt32(587));
+            SmtpClient smtpClient = new SmtpClient(Environment.GetEnvironmentVariable("SERVIDOR_SMTP") ?? "smtp.sendgrid.net", Convert.ToInt32(587));
             smtpClient.Credentials = new NetworkCredential("SMTP_USUARIO", "SMTP_CONTRASENA");
             smtpClient.Send(mailMessage);
         }
