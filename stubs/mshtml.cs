@@ -67,6 +67,7 @@ namespace mshtml
         {
             get
             {
+                // A page that names no colour is white.
                 Match color = BgColor.Match(BodyOpenTag());
                 return color.Success ? color.Groups[1].Value.Trim('"', '\'') : "#ffffff";
             }

@@ -30,6 +30,7 @@ namespace Plantillas.Tests
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmPlantillas));
             using (FrmPlantillas form = new FrmPlantillas())
             {
+                form.Show();
                 foreach (string name in new[] { "HtmlCorporativo", "HtmlCPlusUSA", "HtmlPie", "HtmlCPlus", "HtmlBanner", "HtmlFocusCuerpo", "HtmlFocusBanner", "HtmlFocusPie" })
                     Assert.Equal(resources.GetString(name + ".DocumentText"), Find<Editor>(form, name).DocumentText);
             }
