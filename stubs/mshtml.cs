@@ -73,9 +73,9 @@ namespace mshtml
             }
             set
             {
-                string tag = BgColor.Replace(BodyOpenTag(), "");
-                head = head.Substring(0, head.Length - BodyOpenTag().Length)
-                    + tag.Insert(tag.Length - 1, " bgcolor=\"" + value + "\"");
+                string open = BodyOpenTag();
+                string tag = BgColor.Replace(open, "");
+                head = head.Substring(0, head.Length - open.Length) + tag.Insert(tag.Length - 1, " bgcolor=\"" + value + "\"");
             }
         }
 
