@@ -125,10 +125,8 @@ namespace BelneLio.TextControl
             // from before the replacement.
             cuerpo = cuerpo.Replace("imagen", "cid:" + contentId);
             AlternateView alternateView = AlternateView.CreateAlternateViewFromString(cuerpo, (Encoding)null, "text/html");
-            // This is a relative path, so it resolves against the current working directory, not
-            // Application.StartupPath. It is always the fixed name imagen.jpg, whatever file the
-            // user picked.
-            LinkedResource linkedResource = new LinkedResource("Imagenes\\imagen.jpg", "image/jpeg");
+            // The picked image, as btnGuardarServidor copied it into Imagenes beside the program.
+            LinkedResource linkedResource = new LinkedResource(Application.StartupPath + "\\Imagenes\\" + Path.GetFileName(this.PostImagen.Tag.ToString()), "image/jpeg");
             linkedResource.ContentId = contentId;
             linkedResource.TransferEncoding = TransferEncoding.Base64;
             alternateView.LinkedResources.Add(linkedResource);
@@ -136,6 +134,10 @@ namespace BelneLio.TextControl
             SmtpClient smtpClient = new SmtpClient(Environment.GetEnvironmentVariable("SERVIDOR_SMTP") ?? "smtp.sendgrid.net", Convert.ToInt32(587));
             smtpClient.Credentials = new NetworkCredential("SMTP_USUARIO", "SMTP_CONTRASENA");
             smtpClient.Send(mailMessage);
+            // Disposing the LinkedResource closes the image file that it holds open.
+            smtpClient.Dispose();
+            linkedResource.Dispose();
+            mailMessage.Dispose();
         }
 
         private void btnInicio_Click(object sender, EventArgs e)
@@ -191,36 +193,38 @@ namespace BelneLio.TextControl
             {
                 openFileDialog.Title = "Selección de Imagen";
                 openFileDialog.Filter = "JPG|*.jpg|BITMAP|*.bmp|GIF|*.gif|PNG|*.png";
-                // Tag holds the full path of the chosen file. btnGuardarServidor reads it later,
-                // so it must be set before sending in image mode.
+                // Tag holds the full path of the chosen file. btnGuardarServidor and
+                // EnviarMailImagen read it later, and while it is unset Enviar sends nothing.
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     string fileName = openFileDialog.FileName;
                     this.PostImagen.Tag = (object)fileName;
-                    // new Bitmap keeps the source file open until the bitmap is disposed. The
-                    // previous Image is replaced without being disposed.
+                    // new Bitmap keeps the source file open until the bitmap is disposed, so the
+                    // previous Image is disposed once it is replaced.
+                    Image image = this.PostImagen.Image;
                     this.PostImagen.Image = (Image)new Bitmap(fileName);
+                    image?.Dispose();
                 }
             }
         }
 
         private void btnVisualizar_Click(object sender, EventArgs e)
         {
-            // The copy has to finish before the send. If the copy throws, EnviarMailImagen never
-            // runs.
+            // Without a picked image there is nothing to copy or send. The copy has to finish
+            // before the send. If the copy throws, EnviarMailImagen never runs.
+            if (this.PostImagen.Tag == null)
+                return;
             this.btnGuardarServidor();
             this.EnviarMailImagen();
         }
 
         private void btnGuardarServidor()
         {
-            // If no image has been picked, Tag is null and ToString throws a
-            // NullReferenceException.
             string str1 = this.PostImagen.Tag.ToString();
             string fileName = Path.GetFileName(str1);
-            // File.Copy is called without overwrite, so picking the same file name twice throws an
-            // IOException. The target folder Imagenes must already exist.
-            File.Copy(str1, Application.StartupPath + "\\Imagenes\\" + fileName);
+            // A file of the same name from an earlier send is overwritten. The target folder
+            // Imagenes must already exist.
+            File.Copy(str1, Application.StartupPath + "\\Imagenes\\" + fileName, true);
         }
 
         private void btnExportarHtml()

@@ -49,27 +49,32 @@ namespace Plantillas.Tests
         }
 
         [Fact]
-        public void EnviarImageCopiesItAndMailsItInline()
+        public void EnviarImageCopiesTheOnePickedAndMailsItInline()
         {
-            string picked = Path.Combine(Path.GetTempPath(), "imagen.jpg");
-            new Bitmap(2, 2).Save(picked, ImageFormat.Jpeg);
-            string copy = Path.Combine(Application.StartupPath, "Imagenes", "imagen.jpg");
+            string picked = Path.Combine(Path.GetTempPath(), "postal.jpg");
+            string copy = Path.Combine(Application.StartupPath, "Imagenes", "postal.jpg");
             Directory.CreateDirectory(Path.GetDirectoryName(copy));
             File.Delete(copy);
-            Environment.CurrentDirectory = Application.StartupPath;
             using (FrmPlantillas form = new FrmPlantillas())
             {
                 form.Show();
                 FormTests.Find<RadioButton>(form, "rdoFocus").Checked = true;
+                Button enviar = FormTests.Find<Button>(form, "btnVisualizar");
+                enviar.PerformClick();
                 FormTests.Find<PictureBox>(form, "PostImagen").Tag = picked;
-                FormTests.Find<Button>(form, "btnVisualizar").PerformClick();
+                for (int size = 2; size <= 3; size++)
+                {
+                    new Bitmap(size, size).Save(picked, ImageFormat.Jpeg);
+                    enviar.PerformClick();
+                    List<KeyValuePair<string, string>> parts = StandInMailServer.Parts(server.NextMessage());
+                    Assert.Equal(File.ReadAllBytes(picked), File.ReadAllBytes(copy));
+                    string html = parts.Single(part => part.Key.Contains("text/html")).Value;
+                    KeyValuePair<string, string> image = parts.Single(part => part.Key.Contains("image/jpeg"));
+                    Assert.Equal(File.ReadAllBytes(picked), Convert.FromBase64String(image.Value));
+                    string contentId = Regex.Match(image.Key, "Content-ID: <([^>]+)>", RegexOptions.IgnoreCase).Groups[1].Value;
+                    Assert.Contains("<img src=\"cid:" + contentId + "\" />", html);
+                }
             }
-            List<KeyValuePair<string, string>> parts = StandInMailServer.Parts(server.NextMessage());
-            Assert.Equal(File.ReadAllBytes(picked), File.ReadAllBytes(copy));
-            string html = parts.Single(part => part.Key.Contains("text/html")).Value;
-            string image = parts.Single(part => part.Key.Contains("image/jpeg")).Key;
-            string contentId = Regex.Match(image, "Content-ID: <([^>]+)>", RegexOptions.IgnoreCase).Groups[1].Value;
-            Assert.Contains("<img src=\"cid:" + contentId + "\" />", html);
         }
     }
 }
