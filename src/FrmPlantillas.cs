@@ -108,7 +108,7 @@ namespace BelneLio.TextControl
             smtpClient.Send(mailMessage);
         }
 
-        private void EnviarMailImagen()
+        private void EnviarMailImagen(string imagen)
         {
             string asunto = "Prueba Envío Imagen";
             string cuerpo = "<html><body><img src=\"imagen\" /></body></html>";
@@ -125,8 +125,8 @@ namespace BelneLio.TextControl
             // from before the replacement.
             cuerpo = cuerpo.Replace("imagen", "cid:" + contentId);
             AlternateView alternateView = AlternateView.CreateAlternateViewFromString(cuerpo, (Encoding)null, "text/html");
-            // The picked image, as btnGuardarServidor copied it into Imagenes beside the program.
-            LinkedResource linkedResource = new LinkedResource(Application.StartupPath + "\\Imagenes\\" + Path.GetFileName(this.PostImagen.Tag.ToString()), "image/jpeg");
+            // imagen is the copy of the picked image that btnGuardarServidor made in Imagenes.
+            LinkedResource linkedResource = new LinkedResource(imagen, "image/jpeg");
             linkedResource.ContentId = contentId;
             linkedResource.TransferEncoding = TransferEncoding.Base64;
             alternateView.LinkedResources.Add(linkedResource);
@@ -193,8 +193,8 @@ namespace BelneLio.TextControl
             {
                 openFileDialog.Title = "Selección de Imagen";
                 openFileDialog.Filter = "JPG|*.jpg|BITMAP|*.bmp|GIF|*.gif|PNG|*.png";
-                // Tag holds the full path of the chosen file. btnGuardarServidor and
-                // EnviarMailImagen read it later, and while it is unset Enviar sends nothing.
+                // Tag holds the full path of the chosen file. btnGuardarServidor reads it later,
+                // and while it is unset Enviar sends nothing.
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     string fileName = openFileDialog.FileName;
@@ -214,17 +214,18 @@ namespace BelneLio.TextControl
             // before the send. If the copy throws, EnviarMailImagen never runs.
             if (this.PostImagen.Tag == null)
                 return;
-            this.btnGuardarServidor();
-            this.EnviarMailImagen();
+            this.EnviarMailImagen(this.btnGuardarServidor());
         }
 
-        private void btnGuardarServidor()
+        private string btnGuardarServidor()
         {
             string str1 = this.PostImagen.Tag.ToString();
             string fileName = Path.GetFileName(str1);
             // A file of the same name from an earlier send is overwritten. The target folder
             // Imagenes must already exist.
-            File.Copy(str1, Application.StartupPath + "\\Imagenes\\" + fileName, true);
+            string str2 = Application.StartupPath + "\\Imagenes\\" + fileName;
+            File.Copy(str1, str2, true);
+            return str2;
         }
 
         private void btnExportarHtml()
