@@ -1,8 +1,5 @@
 namespace BelneLio.TextControl {
-    using Microsoft.CSharp.RuntimeBinder;
     using mshtml;
-    using System.ComponentModel;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public partial class Editor : UserControl, SearchableBrowser {

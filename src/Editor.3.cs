@@ -1,6 +1,3 @@
-using System.Resources;
-using System.Runtime.Serialization.Formatters;
-using System.Security.Permissions;
 using System.Windows.Forms;
 using mshtml;
 

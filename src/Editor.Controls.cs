@@ -1,7 +1,5 @@
 #pragma warning disable 1591
-using mshtml;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 namespace BelneLio.TextControl
 {
