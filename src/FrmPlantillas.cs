@@ -52,29 +52,22 @@ namespace BelneLio.TextControl
 
         private void EnviarMail(object sender, EventArgs e)
         {
-            string str1 = Application.StartupPath + "\\PlantillaHTML.txt".ToString();
+            string str1 = Application.StartupPath + "\\PlantillaHTML.txt";
             string str2 = "";
             // Exactly one of the three layouts is expected to be checked. If none is, the HTML
             // string stays empty and an empty file and message are still produced and sent.
             if (this.rdoCorporativo.Checked)
                 str2 = this.HtmlBanner.BodyHtml 
-                    + "".ToString()
                     + this.HtmlCorporativo.BodyHtml 
-                    + "".ToString()
                     + this.HtmlPie.BodyHtml;
             else if (this.rdoCPlus.Checked)
                 str2 = this.HtmlBanner.BodyHtml 
-                    + "".ToString() 
                     + this.HtmlCPlus.BodyHtml 
-                    + "".ToString()
                     + this.HtmlCPlusUSA.BodyHtml
-                    + "".ToString()
                     + this.HtmlPie.BodyHtml;
             else if (this.rdoFocus.Checked)
                 str2 = this.HtmlBanner.BodyHtml 
-                    + "".ToString()
                     + this.HtmlCorporativo.BodyHtml
-                    + "".ToString()
                     + this.HtmlPie.BodyHtml;
             // File.Create overwrites any earlier template. The later read, the opened preview and
             // the sent body all come from this same file.
@@ -99,10 +92,9 @@ namespace BelneLio.TextControl
             mailMessage.Subject = "Prueba Envío HTML";
             // A null encoding leaves the choice of charset to AlternateView. The HTML travels only
             // as an alternate view, and no plain Body is set.
-            mailMessage.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(str3, (Encoding)null, "text/html"));
-            SmtpClient smtpClient = new SmtpClient(Environment.GetEnvironmentVariable("SERVIDOR_SMTP") ?? "smtp.sendgrid.net", Convert.ToInt32(587));
-            NetworkCredential networkCredential = new NetworkCredential("SMTP_USUARIO", "SMTP_CONTRASENA");
-            smtpClient.Credentials = (System.Net.ICredentialsByHost)networkCredential;
+            mailMessage.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(str3, null, "text/html"));
+            SmtpClient smtpClient = new SmtpClient(Environment.GetEnvironmentVariable("SERVIDOR_SMTP") ?? "smtp.sendgrid.net", 587);
+            smtpClient.Credentials = new NetworkCredential("SMTP_USUARIO", "SMTP_CONTRASENA");
             // Send is synchronous and runs on the UI thread, so the form does not respond until
             // the SMTP exchange finishes or throws.
             smtpClient.Send(mailMessage);
@@ -124,14 +116,14 @@ namespace BelneLio.TextControl
             // Only this view gets the cid reference. mailMessage.Body keeps the plain src="imagen"
             // from before the replacement.
             cuerpo = cuerpo.Replace("imagen", "cid:" + contentId);
-            AlternateView alternateView = AlternateView.CreateAlternateViewFromString(cuerpo, (Encoding)null, "text/html");
+            AlternateView alternateView = AlternateView.CreateAlternateViewFromString(cuerpo, null, "text/html");
             // imagen is the copy of the picked image that btnGuardarServidor made in Imagenes.
             LinkedResource linkedResource = new LinkedResource(imagen, "image/jpeg");
             linkedResource.ContentId = contentId;
             linkedResource.TransferEncoding = TransferEncoding.Base64;
             alternateView.LinkedResources.Add(linkedResource);
             mailMessage.AlternateViews.Add(alternateView);
-            SmtpClient smtpClient = new SmtpClient(Environment.GetEnvironmentVariable("SERVIDOR_SMTP") ?? "smtp.sendgrid.net", Convert.ToInt32(587));
+            SmtpClient smtpClient = new SmtpClient(Environment.GetEnvironmentVariable("SERVIDOR_SMTP") ?? "smtp.sendgrid.net", 587);
             smtpClient.Credentials = new NetworkCredential("SMTP_USUARIO", "SMTP_CONTRASENA");
             smtpClient.Send(mailMessage);
             // Disposing the LinkedResource closes the image file that it holds open.
@@ -198,11 +190,11 @@ namespace BelneLio.TextControl
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     string fileName = openFileDialog.FileName;
-                    this.PostImagen.Tag = (object)fileName;
+                    this.PostImagen.Tag = fileName;
                     // new Bitmap keeps the source file open until the bitmap is disposed, so the
                     // previous Image is disposed once it is replaced.
                     Image image = this.PostImagen.Image;
-                    this.PostImagen.Image = (Image)new Bitmap(fileName);
+                    this.PostImagen.Image = new Bitmap(fileName);
                     image?.Dispose();
                 }
             }
@@ -239,9 +231,7 @@ namespace BelneLio.TextControl
             oleDbCommand.Connection = curProvider;
             curProvider.Open();
             oleDbCommand.CommandText = str;
-            // ExecuteNonQuery returns the number of affected rows. That count is stored and never
-            // read.
-            int num = (int)oleDbCommand.ExecuteNonQuery();
+            oleDbCommand.ExecuteNonQuery();
             curProvider.Close();
         }
 
