@@ -52,47 +52,47 @@ namespace BelneLio.TextControl
 
         private void EnviarMail(object sender, EventArgs e)
         {
-            string str1 = Application.StartupPath + "\\PlantillaHTML.txt";
-            string str2 = "";
+            string rutaPlantilla = Application.StartupPath + "\\PlantillaHTML.txt";
+            string html = "";
             // Exactly one of the three layouts is expected to be checked. If none is, the HTML
             // string stays empty and an empty file and message are still produced and sent.
             if (this.rdoCorporativo.Checked)
-                str2 = this.HtmlBanner.BodyHtml 
+                html = this.HtmlBanner.BodyHtml 
                     + this.HtmlCorporativo.BodyHtml 
                     + this.HtmlPie.BodyHtml;
             else if (this.rdoCPlus.Checked)
-                str2 = this.HtmlBanner.BodyHtml 
+                html = this.HtmlBanner.BodyHtml 
                     + this.HtmlCPlus.BodyHtml 
                     + this.HtmlCPlusUSA.BodyHtml
                     + this.HtmlPie.BodyHtml;
             else if (this.rdoFocus.Checked)
-                str2 = this.HtmlBanner.BodyHtml 
+                html = this.HtmlBanner.BodyHtml 
                     + this.HtmlCorporativo.BodyHtml
                     + this.HtmlPie.BodyHtml;
             // File.Create overwrites any earlier template. The later read, the opened preview and
             // the sent body all come from this same file.
-            using (FileStream fileStream = File.Create(str1))
+            using (FileStream fileStream = File.Create(rutaPlantilla))
             {
                 // UTF8Encoding(true) gives the byte order mark written at the start of the file.
                 // File.ReadAllText detects the mark and drops it, so it never reaches the message
                 // body.
                 byte[] preamble = new UTF8Encoding(true).GetPreamble();
                 fileStream.Write(preamble, 0, preamble.Length);
-                byte[] bytes = new UTF8Encoding(true).GetBytes(str2);
+                byte[] bytes = new UTF8Encoding(true).GetBytes(html);
                 fileStream.Write(bytes, 0, bytes.Length);
                 fileStream.Flush();
             }
             // Process.Start returns without waiting for the program that opens the file, so the
             // mail is sent while the preview may still be opening.
-            Process.Start("xdg-open", "\"" + str1.Replace('\\', Path.DirectorySeparatorChar) + "\"");
-            string str3 = File.ReadAllText(str1);
+            Process.Start("xdg-open", "\"" + rutaPlantilla.Replace('\\', Path.DirectorySeparatorChar) + "\"");
+            string cuerpo = File.ReadAllText(rutaPlantilla);
             MailMessage mailMessage = new MailMessage();
             mailMessage.To.Add(new MailAddress("destinatario@correo.example", "GALDEREX 3.0"));
             mailMessage.From = new MailAddress("remitente@correo.example", "GALDEREX 3.0");
             mailMessage.Subject = "Prueba Envío HTML";
             // A null encoding leaves the choice of charset to AlternateView. The HTML travels only
             // as an alternate view, and no plain Body is set.
-            mailMessage.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(str3, null, "text/html"));
+            mailMessage.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(cuerpo, null, "text/html"));
             SmtpClient smtpClient = new SmtpClient(Environment.GetEnvironmentVariable("SERVIDOR_SMTP") ?? "smtp.sendgrid.net", 587);
             smtpClient.Credentials = new NetworkCredential("SMTP_USUARIO", "SMTP_CONTRASENA");
             // Send is synchronous and runs on the UI thread, so the form does not respond until
@@ -211,28 +211,28 @@ namespace BelneLio.TextControl
 
         private string btnGuardarServidor()
         {
-            string str1 = this.PostImagen.Tag.ToString();
-            string fileName = Path.GetFileName(str1);
+            string origen = this.PostImagen.Tag.ToString();
+            string fileName = Path.GetFileName(origen);
             // A file of the same name from an earlier send is overwritten. The target folder
             // Imagenes must already exist.
-            string str2 = Application.StartupPath + "\\Imagenes\\" + fileName;
-            File.Copy(str1, str2, true);
-            return str2;
+            string destino = Application.StartupPath + "\\Imagenes\\" + fileName;
+            File.Copy(origen, destino, true);
+            return destino;
         }
 
         private void btnExportarHtml()
         {
             // This deletes every row of HtmlPostImagen, with no filter.
-            string str = "delete from HtmlPostImagen";
-            OleDbConnection curProvider = new OleDbConnection();
-            curProvider.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\galderex3.0.accdb;";
+            string consulta = "delete from HtmlPostImagen";
+            OleDbConnection conexion = new OleDbConnection();
+            conexion.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\galderex3.0.accdb;";
             OleDbCommand oleDbCommand = new OleDbCommand();
             oleDbCommand.CommandType = CommandType.Text;
-            oleDbCommand.Connection = curProvider;
-            curProvider.Open();
-            oleDbCommand.CommandText = str;
+            oleDbCommand.Connection = conexion;
+            conexion.Open();
+            oleDbCommand.CommandText = consulta;
             oleDbCommand.ExecuteNonQuery();
-            curProvider.Close();
+            conexion.Close();
         }
 
         protected override void Dispose(bool disposing)
